@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;
 using Object = Il2CppSystem.Object;
 

@@ -96,6 +96,21 @@ namespace ObvaRio
         public StageList(String name, params StageItem[] items) : this(name, new Il2CppReferenceArray<StageItem>(items)) { }
 
         /// <summary>
+        /// The native constructor adds each item of the native array to the new list.
+        /// </summary>
+        public unsafe StageList(String name, Il2CppReferenceArray<StageItem> items)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StageList>.NativeClassPtr))
+        {
+            IntPtr exception = IntPtr.Zero;
+            IntPtr* arguments = stackalloc IntPtr[2];
+            arguments[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+            arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(items);
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppReferenceArray_1_StageItem_0, self, (void**)arguments, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        /// <summary>
         /// Any native failure comes back as a managed exception after the call.
         /// </summary>
         [CallerCount(0)]

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -273,6 +272,20 @@ public sealed partial class StageElement : StageContainer
 	public StageElement(string name, params StageItem[] items)
 		: this(name, new Il2CppReferenceArray<StageItem>(items))
 	{
+	}
+
+	/// <summary>
+	/// The native constructor adds each item of the native array to the new element.
+	/// </summary>
+	public unsafe StageElement(string name, Il2CppReferenceArray<StageItem> items)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StageElement>.NativeClassPtr))
+	{
+		nint zero = default(nint);
+		nint* ptr = stackalloc nint[2];
+		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(items);
+		IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppReferenceArray_1_StageItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
 	[ObfuscatedName("ObvaRio.StageElement/<Attributes>d__3")]
