@@ -1,5 +1,6 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
 
 namespace ObvaRio
@@ -19,6 +20,18 @@ namespace ObvaRio
 		private static readonly IntPtr NativeMethodInfoPtr_AddTextAttribute_Public_Static_Void_StageElement_String_String_Boolean_0;
 		private static readonly IntPtr NativeMethodInfoPtr_SetAttribute_Public_Static_Void_StageElement_String_Object_0;
 		private static readonly IntPtr NativeMethodInfoPtr_SetTextAttribute_Public_Static_Void_StageElement_String_String_Boolean_0;
+		// A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer is kept here.
+		private static readonly IntPtr NativeClassPtr;
+
+		static SerializationExtensions()
+		{
+			NativeClassPtr = IL2CPP.GetIl2CppClass("ObvaRio.dll", "ObvaRio", "SerializationExtensions");
+			IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+			// No metadata tokens are known for these, so they are found by name and signature.
+			NativeMethodInfoPtr_Value_Public_Static_T_StageElement_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Value", "T", new string[] { "ObvaRio.StageElement", "System.String" });
+			NativeMethodInfoPtr_AttributeValue_Public_Static_T_StageElement_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AttributeValue", "T", new string[] { "ObvaRio.StageElement", "System.String" });
+			NativeMethodInfoPtr_SetAttribute_Public_Static_Void_StageElement_String_Object_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetAttribute", "System.Void", new string[] { "ObvaRio.StageElement", "System.String", "System.Object" });
+		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 532009, XrefRangeEnd = 532018, MetadataInitTokenRva = 32029396L, MetadataInitFlagRva = 40529968L)]
@@ -96,7 +109,10 @@ namespace ObvaRio
 
 		private sealed class MethodInfoStoreGeneric_Value_Public_Static_T_StageElement_String_0<T>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Value_Public_Static_T_StageElement_String_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+			{
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+			}))));
 		}
 
 		private sealed class MethodInfoStoreGeneric_AttributeValueOrDefault_Public_Static_T_StageElement_String_T_0<T>
@@ -106,7 +122,10 @@ namespace ObvaRio
 
 		private sealed class MethodInfoStoreGeneric_AttributeValue_Public_Static_T_StageElement_String_0<T>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AttributeValue_Public_Static_T_StageElement_String_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+			{
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+			}))));
 		}
 	}
 }
