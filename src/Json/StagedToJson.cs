@@ -77,6 +77,18 @@ namespace ObvaRio.Json
         {
         }
 
+        public unsafe StagedToJson(bool indented)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StagedToJson>.NativeClassPtr))
+        {
+            IntPtr intPtr = default(IntPtr);
+            // A value-type argument is passed as a pointer to the value.
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&indented);
+            // The new object is a box; the native constructor gets the unboxed value as this.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
         public unsafe IJsonWriter _json
         {
             get
