@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 
 namespace ObvaRio.Tests
@@ -15,5 +16,16 @@ namespace ObvaRio.Tests
             Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr));
 
         internal static T Value<T>(Il2CppSystem.Object obj) => IL2CPP.PointerToValueGeneric<T>(obj.Pointer, false, true);
+
+        internal static List<T> All<T>(Il2CppSystem.Collections.Generic.IEnumerable<T> items)
+        {
+            var all = new List<T>();
+            var e = items.GetEnumerator();
+            while (e.MoveNext()) all.Add(e.Current);
+            return all;
+        }
+
+        internal static List<string> Names<T>(Il2CppSystem.Collections.Generic.IEnumerable<T> items) where T : StageItem =>
+            All(items).ConvertAll(item => item.name);
     }
 }

@@ -7,25 +7,17 @@ namespace ObvaRio.Tests
 {
     public class StageTreeTests
     {
-        internal static List<string> Names<T>(Il2CppSystem.Collections.Generic.IEnumerable<T> items) where T : StageItem
-        {
-            var names = new List<string>();
-            var e = items.GetEnumerator();
-            while (e.MoveNext()) names.Add(e.Current.name);
-            return names;
-        }
-
         [Fact]
         public void BuildWalkAndFind()
         {
             var root = new StageElement("root", new StageElement("a"), new StageList("list", new StageNull("n"), new StageElement("e")), new StageElement("b"));
 
-            Assert.Equal(new[] { "a", "list", "b" }, Names(root.Items()));
-            Assert.Equal(new[] { "a", "b" }, Names(root.Elements()));
+            Assert.Equal(new[] { "a", "list", "b" }, Make.Names(root.Items()));
+            Assert.Equal(new[] { "a", "b" }, Make.Names(root.Elements()));
             Assert.Equal("b", root._tailChild.name);
             Assert.Equal("a", root._tailChild.next.name);
             Assert.Equal("root", root.Element("b").parent.name);
-            Assert.Equal(new[] { "n", "e" }, Names(root.List("list").Items()));
+            Assert.Equal(new[] { "n", "e" }, Make.Names(root.List("list").Items()));
             Assert.Equal("StageElement root", root.ToString());
         }
 
@@ -37,8 +29,8 @@ namespace ObvaRio.Tests
             new StageContainer(element.Pointer).Add(new StageElement("x"));
             new StageContainer(list.Pointer).Add(new StageNull("y"));
 
-            Assert.Equal(new[] { "x" }, Names(element.Items()));
-            Assert.Equal(new[] { "y" }, Names(list.Items()));
+            Assert.Equal(new[] { "x" }, Make.Names(element.Items()));
+            Assert.Equal(new[] { "y" }, Make.Names(list.Items()));
             Assert.Equal(list.Pointer, list._tailChild.parent.Pointer);
         }
 
@@ -51,7 +43,7 @@ namespace ObvaRio.Tests
             var root = new StageElement("root", a, b, new StageElement("c"), d);
 
             root.Remove(b);
-            Assert.Equal(new[] { "a", "c", "d" }, Names(root.Items()));
+            Assert.Equal(new[] { "a", "c", "d" }, Make.Names(root.Items()));
             Assert.Null(b.parent);
             Assert.Null(b.next);
 
@@ -60,11 +52,11 @@ namespace ObvaRio.Tests
             Assert.Equal("a", root._tailChild.next.name);
 
             a.Remove();
-            Assert.Equal(new[] { "c" }, Names(root.Items()));
+            Assert.Equal(new[] { "c" }, Make.Names(root.Items()));
             Assert.Equal(root._tailChild.Pointer, root._tailChild.next.Pointer);
 
             root.Item("c").Remove();
-            Assert.Empty(Names(root.Items()));
+            Assert.Empty(Make.Names(root.Items()));
             Assert.Null(root._tailChild);
 
             a.Remove();
@@ -80,13 +72,13 @@ namespace ObvaRio.Tests
                 new StageList("list", new StageElement("x"), new StageList("inner")),
                 new StageNull("z"));
 
-            Assert.Equal(new[] { "x", "y", "x", "list", "x", "inner", "z" }, Names(root.Descendants()));
-            Assert.Equal(new[] { "x", "y", "x" }, Names(root.Descendants<StageElement>()));
-            Assert.Equal(new[] { "list", "inner" }, Names(root.Descendants<StageList>()));
-            Assert.Equal(3, Names(root.Descendants("x")).Count);
-            Assert.Equal(new[] { "x" }, Names(root.Items("x")));
-            Assert.Equal(new[] { "x" }, Names(root.Elements("x")));
-            Assert.Empty(Names(root.Elements("z")));
+            Assert.Equal(new[] { "x", "y", "x", "list", "x", "inner", "z" }, Make.Names(root.Descendants()));
+            Assert.Equal(new[] { "x", "y", "x" }, Make.Names(root.Descendants<StageElement>()));
+            Assert.Equal(new[] { "list", "inner" }, Make.Names(root.Descendants<StageList>()));
+            Assert.Equal(3, Make.Names(root.Descendants("x")).Count);
+            Assert.Equal(new[] { "x" }, Make.Names(root.Items("x")));
+            Assert.Equal(new[] { "x" }, Make.Names(root.Elements("x")));
+            Assert.Empty(Make.Names(root.Elements("z")));
         }
 
         [Fact]

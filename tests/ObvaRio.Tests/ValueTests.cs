@@ -19,7 +19,7 @@ namespace ObvaRio.Tests
 
             Assert.Equal("Ada", hero.AttributeValue<string>("name"));
             Assert.Equal(3, hero.AttributeValue<int>("level"));
-            Assert.Equal(new[] { "name", "level" }, StageTreeTests.Names(hero.Attributes()));
+            Assert.Equal(new[] { "name", "level" }, Make.Names(hero.Attributes()));
             Assert.Equal("3", hero.Attribute("level").value);
             Assert.False(hero.Attribute("level").isText);
             Assert.True(hero.Attribute("name").isText);
@@ -32,7 +32,7 @@ namespace ObvaRio.Tests
             element.SetAttribute("n", Make.Box(1));
             element.SetAttribute("n", Make.Text("one"));
 
-            Assert.Single(StageTreeTests.Names(element.Attributes()));
+            Assert.Single(Make.Names(element.Attributes()));
             Assert.Equal("one", element.Attribute("n").value);
             Assert.True(element.Attribute("n").isText);
         }
@@ -49,8 +49,8 @@ namespace ObvaRio.Tests
             Assert.Null(attribute.parent);
 
             element.Add(attribute);
-            Assert.Equal(new[] { "a" }, StageTreeTests.Names(element.Attributes()));
-            Assert.Empty(StageTreeTests.Names(element.Items()));
+            Assert.Equal(new[] { "a" }, Make.Names(element.Attributes()));
+            Assert.Empty(Make.Names(element.Items()));
             Assert.Null(element.Item("a"));
         }
 
