@@ -12,7 +12,7 @@ namespace GameHost
     internal static unsafe class Corlib
     {
         internal static NativeClass Object, ValueType, Enum, Attribute, Boolean, Char, Int32, Single, DateTime;
-        internal static NativeClass IEnumerator, IEnumerable1, IEnumerator1, Func2, StringBuilderClass, Keyframe, AnimationCurve;
+        internal static NativeClass IEnumerator, IEnumerable1, IEnumerator1, Func2, Keyframe, AnimationCurve;
 
         internal static void Load()
         {
@@ -46,7 +46,7 @@ namespace GameHost
                 .Method(0, "TResult Invoke(T)", (self, a, _) =>
                     Native.Call(Native.Field<IntPtr>(self, "_target"), NativeMethod.From(Native.Field<IntPtr>(self, "_method")), a[0]));
             // The text is kept in a .NET StringBuilder that the object holds a handle to.
-            StringBuilderClass = ClassInjector.Define(Dll, "System.Text", "StringBuilder", Object).Field("IntPtr _builder")
+            ClassInjector.Define(Dll, "System.Text", "StringBuilder", Object).Field("IntPtr _builder")
                 .Method(0, "System.Void .ctor()", (self, a, _) =>
                 {
                     Native.Field<IntPtr>(self, "_builder") = GCHandle.ToIntPtr(GCHandle.Alloc(new StringBuilder()));

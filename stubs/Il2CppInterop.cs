@@ -11,8 +11,7 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.All)]
     public sealed class CallerCountAttribute : Attribute
     {
-        public CallerCountAttribute(int count) => Count = count;
-        public int Count { get; }
+        public CallerCountAttribute(int count) { }
     }
 
     [AttributeUsage(AttributeTargets.All)]
@@ -25,8 +24,7 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.All)]
     public sealed class ObfuscatedNameAttribute : Attribute
     {
-        public ObfuscatedNameAttribute(string obfuscatedName) => ObfuscatedName = obfuscatedName;
-        public string ObfuscatedName { get; }
+        public ObfuscatedNameAttribute(string obfuscatedName) { }
     }
 }
 
@@ -100,8 +98,7 @@ namespace Il2CppInterop.Runtime
     /// <summary>A native exception, rethrown in managed code with the native message.</summary>
     public class Il2CppException : Exception
     {
-        public Il2CppException(IntPtr exception) : base(Native.ExceptionMessage(exception)) => NativeException = exception;
-        public IntPtr NativeException { get; }
+        public Il2CppException(IntPtr exception) : base(Native.ExceptionMessage(exception)) { }
 
         public static void RaiseExceptionIfNecessary(IntPtr returnedException)
         {
