@@ -114,8 +114,6 @@ namespace Il2CppInterop.Runtime.Runtime
 
         public static NativeClass From(IntPtr handle) => From<NativeClass>(handle);
 
-        public string FullName => DeclaringType != null ? DeclaringType.FullName + "/" + Name : Namespace.Length > 0 ? Namespace + "." + Name : Name;
-
         /// <summary>Declares fields as "[static ]type name"; bool takes 1 byte, char 2, int and float 4, anything else 8.</summary>
         public NativeClass Field(params string[] declarations)
         {
