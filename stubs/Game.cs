@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Text;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
@@ -21,7 +22,7 @@ namespace GameHost
 
         private static NativeClass item, container, element, list, value, attribute, extensions, converter, buffer, writer, curveHelper;
         private static NativeField json;
-        private static IntPtr[] converters;
+        private static List<(IntPtr Converter, NativeClass[] Handled)> converters;
 
         internal static void Load()
         {
@@ -307,7 +308,9 @@ namespace GameHost
                     Native.Field<bool>(existing, IsText) = isText;
                     return Set(existing, Text, Native.Str(text));
                 });
-            extensions.Initializer = () => converters = new[] { Native.Static(enums, "instance"), Native.New(strings), Native.New(dates) };
+            // Each converter's handled types are asked for once, when the class initialises.
+            extensions.Initializer = () => converters = new[] { Native.Static(enums, "instance"), Native.New(strings), Native.New(dates) }
+                .Select(c => (c, Native.ClassesOfTypes(Native.Call(c, converter.MethodNamed("get_handledTypes"))))).ToList();
         }
 
         private static NativeClass Converter(string name, int token, NativeClass handled, Func<IntPtr, string> toText, Func<string, NativeClass, object> fromText) =>
@@ -334,10 +337,7 @@ namespace GameHost
         private static IntPtr ConverterFor(NativeClass c)
         {
             extensions.Initialize();
-            foreach (IntPtr conv in converters)
-                foreach (NativeClass handled in Native.ClassesOfTypes(Native.Call(conv, converter.MethodNamed("get_handledTypes"))))
-                    if (c.Is(handled)) return conv;
-            return IntPtr.Zero;
+            return converters.Find(entry => Array.Exists(entry.Handled, c.Is)).Converter;
         }
 
         /// <summary>Text as a T: through its converter, else in the invariant culture.</summary>
@@ -399,7 +399,8 @@ namespace GameHost
                     Native.Call(b, buffer.MethodNamed(".ctor"));
                     Set(w, "_buffer", b);
                     Native.Field<bool>(w, "_indented") = *(bool*)a[0];
-                    return Writer(self) = w;
+                    Writer(self) = w;
+                    return IntPtr.Zero;
                 })
                 .Method(100663584, "System.String Serialize(ObvaRio.StageElement)", (self, a, _) =>
                 {
