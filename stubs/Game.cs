@@ -296,9 +296,9 @@ namespace GameHost
 
             extensions = ClassInjector.Define(Dll, "ObvaRio", "SerializationExtensions", Corlib.Object)
                 .Method(0, "static T Value<T>(ObvaRio.StageElement,System.String)", (self, a, m) =>
-                    FromText(Native.Str(Get(Lookup(a[0], Children, a[1]), Text)), m.TypeArgs[0]))
+                    FromText(Native.Str(Get(Lookup(a[0], Children, Native.Str(a[1])), Text)), m.TypeArgs[0]))
                 .Method(0, "static T AttributeValue<T>(ObvaRio.StageElement,System.String)", (self, a, m) =>
-                    FromText(Native.Str(Get(Lookup(a[0], Attributes, a[1]), Text)), m.TypeArgs[0]))
+                    FromText(Native.Str(Get(Lookup(a[0], Attributes, Native.Str(a[1])), Text)), m.TypeArgs[0]))
                 .Method(0, "static System.Void SetAttribute(ObvaRio.StageElement,System.String,System.Object)", (self, a, _) =>
                 {
                     string name = Native.Str(a[1]), text = ToText(a[2]);
@@ -325,11 +325,11 @@ namespace GameHost
                 .Method(token + 3, "System.Void .ctor()", Nothing);
 
         /// <summary>The value or attribute of that name; failing natively when there is none.</summary>
-        private static IntPtr Lookup(IntPtr element, string ring, IntPtr name)
+        private static IntPtr Lookup(IntPtr element, string ring, string name)
         {
-            IntPtr found = Find(element, ring, Native.Str(name), value);
+            IntPtr found = Find(element, ring, name, value);
             if (found == IntPtr.Zero)
-                throw new KeyNotFoundException($"'{NameOf(element)}' has no {(ring == Attributes ? "attribute" : "value")} named '{Native.Str(name)}'");
+                throw new KeyNotFoundException($"'{NameOf(element)}' has no {(ring == Attributes ? "attribute" : "value")} named '{name}'");
             return found;
         }
 
@@ -530,7 +530,7 @@ namespace GameHost
                 {
                     float* key = stackalloc float[4];
                     for (int i = 0; i < 4; i++)
-                        key[i] = float.Parse(Native.Str(Get(Lookup(a[0], Children, Native.Str(KeyNames[i])), Text)), CultureInfo.InvariantCulture);
+                        key[i] = float.Parse(Native.Str(Get(Lookup(a[0], Children, KeyNames[i]), Text)), CultureInfo.InvariantCulture);
                     return Native.Box(Corlib.Keyframe, (IntPtr)key);
                 });
             curveHelper.Initializer = () => Native.Static(curveHelper, "<>9") = Native.New(curveHelper);
