@@ -171,6 +171,8 @@ namespace GameHost
         private static IntPtr Link(IntPtr c, string ring, IntPtr item)
         {
             if (item == IntPtr.Zero) throw new ArgumentNullException(nameof(item));
+            // An item in another container moves: it leaves that one first, so each ring stays closed.
+            Native.Call(item, Game.item.MethodNamed("Remove"));
             IntPtr tail = Get(c, ring);
             Set(item, Next, tail == IntPtr.Zero ? item : Get(tail, Next));
             if (tail != IntPtr.Zero) Set(tail, Next, item);

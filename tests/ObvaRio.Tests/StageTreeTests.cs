@@ -65,6 +65,18 @@ namespace ObvaRio.Tests
         }
 
         [Fact]
+        public void AddingAnItemThatIsInAnotherContainerMovesIt()
+        {
+            var moved = new StageNull("moved");
+            var from = new StageElement("from", moved, new StageNull("stays"));
+            var to = new StageList("to", moved);
+
+            Assert.Equal(new[] { "stays" }, Make.Names(from.Items()));
+            Assert.Equal(new[] { "moved" }, Make.Names(to.Items()));
+            Assert.Equal(to.Pointer, moved.parent.Pointer);
+        }
+
+        [Fact]
         public void DescendantsGoDepthFirstInDocumentOrder()
         {
             var root = new StageElement("root",
