@@ -100,12 +100,12 @@ public sealed partial class StageElement : StageContainer
 	{
 		// Receives a native exception pointer. A nonzero value after the invoke is rethrown as a
 		// managed exception on the next line.
-		nint zero = default(nint);
+		nint exc = default(nint);
 		// Each call marshals the managed string into a new native string. A null name is passed on
 		// to the native constructor as it is.
 		nint* parms = stackalloc nint[1] { IL2CPP.ManagedStringToIl2Cpp(name) };
-		IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -115,11 +115,11 @@ public sealed partial class StageElement : StageContainer
 		// The result is discarded. The call only makes the method fail early if this wrapper holds
 		// no native object, before any native call is made.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint zero = default(nint);
+		nint exc = default(nint);
 		nint* parms = null;
 		// Passes no argument array because the native method takes no parameters.
-		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Attributes_Public_IEnumerable_1_StageAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Attributes_Public_IEnumerable_1_StageAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num2 = num;
 		// The native method may return zero, which becomes null. Callers must check for null
 		// before enumerating.
@@ -132,11 +132,11 @@ public sealed partial class StageElement : StageContainer
 	public unsafe Il2CppSystem.Collections.Generic.IEnumerable<StageItem> Items(string name)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint zero = default(nint);
+		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Items_Public_IEnumerable_1_StageItem_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Items_Public_IEnumerable_1_StageItem_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num2 = num;
 		Il2CppSystem.Collections.Generic.IEnumerable<StageItem> result = (num == 0) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<StageItem>(num2);
 		return result;
@@ -147,11 +147,11 @@ public sealed partial class StageElement : StageContainer
 	public unsafe Il2CppSystem.Collections.Generic.IEnumerable<StageElement> Elements(string name)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint zero = default(nint);
+		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Elements_Public_IEnumerable_1_StageElement_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Elements_Public_IEnumerable_1_StageElement_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num2 = num;
 		Il2CppSystem.Collections.Generic.IEnumerable<StageElement> result = (num == 0) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<StageElement>(num2);
 		return result;
@@ -162,11 +162,11 @@ public sealed partial class StageElement : StageContainer
 	public unsafe Il2CppSystem.Collections.Generic.IEnumerable<StageItem> Descendants(string name)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint zero = default(nint);
+		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Descendants_Public_IEnumerable_1_StageItem_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Descendants_Public_IEnumerable_1_StageItem_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num2 = num;
 		Il2CppSystem.Collections.Generic.IEnumerable<StageItem> result = (num == 0) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<StageItem>(num2);
 		return result;
@@ -177,11 +177,11 @@ public sealed partial class StageElement : StageContainer
 	public unsafe StageItem Item(string name)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint zero = default(nint);
+		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Item_Public_StageItem_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Item_Public_StageItem_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num2 = num;
 		StageItem result = ((num == 0) ? null : new StageItem(num2));
 		return result;
@@ -192,11 +192,11 @@ public sealed partial class StageElement : StageContainer
 	public unsafe StageElement Element(string name)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint zero = default(nint);
+		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Element_Public_StageElement_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Element_Public_StageElement_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num2 = num;
 		StageElement result = ((num == 0) ? null : new StageElement(num2));
 		return result;
@@ -207,11 +207,11 @@ public sealed partial class StageElement : StageContainer
 	public unsafe StageList List(string name)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint zero = default(nint);
+		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_List_Public_StageList_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_List_Public_StageList_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num2 = num;
 		StageList result = ((num == 0) ? null : new StageList(num2));
 		return result;
@@ -222,11 +222,11 @@ public sealed partial class StageElement : StageContainer
 	public unsafe StageAttribute Attribute(string name)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint zero = default(nint);
+		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Attribute_Public_StageAttribute_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Attribute_Public_StageAttribute_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num2 = num;
 		StageAttribute result = ((num == 0) ? null : new StageAttribute(num2));
 		return result;
@@ -237,11 +237,11 @@ public sealed partial class StageElement : StageContainer
 	public unsafe override void Add(StageItem item)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint zero = default(nint);
+		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
-		IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Add_Public_Virtual_Void_StageItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Add_Public_Virtual_Void_StageItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -249,11 +249,11 @@ public sealed partial class StageElement : StageContainer
 	public unsafe override void Remove(StageItem item)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint zero = default(nint);
+		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
-		IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Remove_Internal_Virtual_Void_StageItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Remove_Internal_Virtual_Void_StageItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -280,12 +280,12 @@ public sealed partial class StageElement : StageContainer
 	public unsafe StageElement(string name, Il2CppReferenceArray<StageItem> items)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StageElement>.NativeClassPtr))
 	{
-		nint zero = default(nint);
+		nint exc = default(nint);
 		nint* ptr = stackalloc nint[2];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(items);
-		IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppReferenceArray_1_StageItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppReferenceArray_1_StageItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[ObfuscatedName("ObvaRio.StageElement/<Attributes>d__3")]
@@ -414,12 +414,12 @@ public sealed partial class StageElement : StageContainer
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint zero = default(nint);
+			nint exc = default(nint);
 			nint* parms = null;
 			// Returns a boxed native bool, which is unboxed below. The pointer is read without a
 			// zero check, so a failed invoke must already have thrown on the previous line.
-			nint num = IL2CPP.il2cpp_runtime_invoke(StageElement._Attributes_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			nint num = IL2CPP.il2cpp_runtime_invoke(StageElement._Attributes_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			bool result = *(bool*)((nint)IL2CPP.il2cpp_object_unbox(num));
 			return result;
 		}
@@ -581,10 +581,10 @@ public sealed partial class StageElement : StageContainer
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint zero = default(nint);
+			nint exc = default(nint);
 			nint* parms = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(StageElement._Items_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			nint num = IL2CPP.il2cpp_runtime_invoke(StageElement._Items_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			bool result = *(bool*)((nint)IL2CPP.il2cpp_object_unbox(num));
 			return result;
 		}
@@ -741,10 +741,10 @@ public sealed partial class StageElement : StageContainer
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint zero = default(nint);
+			nint exc = default(nint);
 			nint* parms = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(StageElement._Elements_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			nint num = IL2CPP.il2cpp_runtime_invoke(StageElement._Elements_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			bool result = *(bool*)((nint)IL2CPP.il2cpp_object_unbox(num));
 			return result;
 		}
@@ -899,12 +899,12 @@ public sealed partial class StageElement : StageContainer
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint zero = default(nint);
+			nint exc = default(nint);
 			nint* parms = null;
 			// As in the other MoveNext wrappers, the boxed result is unboxed only after any native
 			// exception has been raised.
-			nint num = IL2CPP.il2cpp_runtime_invoke(StageElement._Descendants_d__6.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			nint num = IL2CPP.il2cpp_runtime_invoke(StageElement._Descendants_d__6.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			bool result = *(bool*)((nint)IL2CPP.il2cpp_object_unbox(num));
 			return result;
 		}

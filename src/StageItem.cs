@@ -41,13 +41,13 @@ namespace ObvaRio {
         private static readonly System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
         [global::Il2CppInterop.Common.Attributes.CallerCount(41), global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 19642, RefRangeEnd = 19683, XrefRangeStart = 19642, XrefRangeEnd = 19683, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe StageItem(string name) : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ObvaRio.StageItem>.NativeClassPtr)) {
-            System.IntPtr empty = System.IntPtr.Zero;
+            System.IntPtr exc = System.IntPtr.Zero;
             System.IntPtr* ptr = stackalloc System.IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObvaRio.StageItem.NativeMethodInfoPtr__ctor_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref empty);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObvaRio.StageItem.NativeMethodInfoPtr__ctor_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
             // A native exception raised by the constructor is rethrown here as a managed
             // exception.
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public unsafe string name {
@@ -55,19 +55,19 @@ namespace ObvaRio {
             get {
                 // Throws on a wrapper with no native object before any native call is made.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-                System.IntPtr empty = System.IntPtr.Zero;
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObvaRio.StageItem.NativeMethodInfoPtr_get_name_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref empty);
-                Il2CppException.RaiseExceptionIfNecessary(empty);
+                System.IntPtr exc = System.IntPtr.Zero;
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObvaRio.StageItem.NativeMethodInfoPtr_get_name_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A null native string comes back as null.
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             } [global::Il2CppInterop.Common.Attributes.CallerCount(16), global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 11869, RefRangeEnd = 11885, XrefRangeStart = 11869, XrefRangeEnd = 11885, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             set {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-                System.IntPtr empty = System.IntPtr.Zero;
+                System.IntPtr exc = System.IntPtr.Zero;
                 System.IntPtr* ptr = stackalloc System.IntPtr[1];
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObvaRio.StageItem.NativeMethodInfoPtr_set_name_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref empty);
-                Il2CppException.RaiseExceptionIfNecessary(empty);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObvaRio.StageItem.NativeMethodInfoPtr_set_name_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 
@@ -75,20 +75,20 @@ namespace ObvaRio {
             [global::Il2CppInterop.Common.Attributes.CallerCount(7), global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 11852, RefRangeEnd = 11859, XrefRangeStart = 11852, XrefRangeEnd = 11859, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-                System.IntPtr empty = System.IntPtr.Zero;
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObvaRio.StageItem.NativeMethodInfoPtr_get_parent_Public_StageContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref empty);
-                Il2CppException.RaiseExceptionIfNecessary(empty);
+                System.IntPtr exc = System.IntPtr.Zero;
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObvaRio.StageItem.NativeMethodInfoPtr_get_parent_Public_StageContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Each call wraps the native pointer in a new managed object; compare wrappers by
                 // their native pointer, not by reference.
                 return (intPtr == System.IntPtr.Zero) ? null : new ObvaRio.StageContainer(intPtr);
             } [global::Il2CppInterop.Common.Attributes.CallerCount(1), global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 11860, RefRangeEnd = 11861, XrefRangeStart = 11860, XrefRangeEnd = 11861, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             set {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-                System.IntPtr empty = System.IntPtr.Zero;
+                System.IntPtr exc = System.IntPtr.Zero;
                 System.IntPtr* ptr = stackalloc System.IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObvaRio.StageItem.NativeMethodInfoPtr_set_parent_Internal_Void_StageContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref empty);
-                Il2CppException.RaiseExceptionIfNecessary(empty);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObvaRio.StageItem.NativeMethodInfoPtr_set_parent_Internal_Void_StageContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 
@@ -96,41 +96,41 @@ namespace ObvaRio {
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-                System.IntPtr empty = System.IntPtr.Zero;
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObvaRio.StageItem.NativeMethodInfoPtr_get_next_Internal_StageItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref empty);
-                Il2CppException.RaiseExceptionIfNecessary(empty);
+                System.IntPtr exc = System.IntPtr.Zero;
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObvaRio.StageItem.NativeMethodInfoPtr_get_next_Internal_StageItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Null marks the end of the sibling chain; a non-null result is a new wrapper each
                 // call.
                 return (intPtr == System.IntPtr.Zero) ? null : new ObvaRio.StageItem(intPtr);
             } [global::Il2CppInterop.Common.Attributes.CallerCount(1), global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 94976, RefRangeEnd = 94977, XrefRangeStart = 94976, XrefRangeEnd = 94977, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             set {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-                System.IntPtr empty = System.IntPtr.Zero;
+                System.IntPtr exc = System.IntPtr.Zero;
                 System.IntPtr* ptr = stackalloc System.IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObvaRio.StageItem.NativeMethodInfoPtr_set_next_Internal_Void_StageItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref empty);
-                Il2CppException.RaiseExceptionIfNecessary(empty);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObvaRio.StageItem.NativeMethodInfoPtr_set_next_Internal_Void_StageItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         public unsafe void Remove() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-            System.IntPtr empty = System.IntPtr.Zero;
+            System.IntPtr exc = System.IntPtr.Zero;
             // Unlinks this entry natively; it takes no arguments and returns nothing.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObvaRio.StageItem.NativeMethodInfoPtr_Remove_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObvaRio.StageItem.NativeMethodInfoPtr_Remove_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0), global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 532980, XrefRangeEnd = 532985, MetadataInitTokenRva = 31388820, MetadataInitFlagRva = 40585269)]
         public override unsafe string ToString() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-            System.IntPtr empty = System.IntPtr.Zero;
+            System.IntPtr exc = System.IntPtr.Zero;
             // The method is resolved against the object's runtime class first, so a subclass
             // override of ToString runs instead of the base implementation.
             System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ObvaRio.StageItem.NativeMethodInfoPtr_ToString_Public_Virtual_String_0);
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(result);
         }
 

@@ -39,15 +39,15 @@ namespace ObvaRio.Converters
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IntPtr.Zero;
+                IntPtr exc = IntPtr.Zero;
                 void* ptr = null;
                 // The getter takes no arguments, so a null argument array is passed. A native
-                // exception is written to intPtr instead of being thrown, and the next line
+                // exception is written to exc instead of being thrown, and the next line
                 // rethrows it as a managed exception.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EnumConverter.NativeMethodInfoPtr_get_handledTypes_Public_Virtual_Final_New_Il2CppReferenceArray_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
-                return (!(intPtr2 == IntPtr.Zero)) ? new Il2CppReferenceArray<Il2CppSystem.Type>(intPtr3) : null;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EnumConverter.NativeMethodInfoPtr_get_handledTypes_Public_Virtual_Final_New_Il2CppReferenceArray_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                IntPtr intPtr3 = intPtr;
+                return (!(intPtr == IntPtr.Zero)) ? new Il2CppReferenceArray<Il2CppSystem.Type>(intPtr3) : null;
             }
         }
         
@@ -58,12 +58,12 @@ namespace ObvaRio.Converters
         public unsafe string ToString(Il2CppSystem.Object value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exc = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EnumConverter.NativeMethodInfoPtr_ToString_Public_Virtual_Final_New_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return IL2CPP.Il2CppStringToManaged(intPtr2);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EnumConverter.NativeMethodInfoPtr_ToString_Public_Virtual_Final_New_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return IL2CPP.Il2CppStringToManaged(intPtr);
         }
         
         private static readonly IntPtr NativeMethodInfoPtr_FromString_Public_Virtual_Final_New_Object_String_Type_0;
@@ -73,18 +73,18 @@ namespace ObvaRio.Converters
         public unsafe Il2CppSystem.Object FromString(string value, Il2CppSystem.Type targetType)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exc = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
             // Slot order must match the native parameter order: the text first, then the target
             // type. A null targetType is passed as a zero pointer.
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(targetType);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EnumConverter.NativeMethodInfoPtr_FromString_Public_Virtual_Final_New_Object_String_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EnumConverter.NativeMethodInfoPtr_FromString_Public_Virtual_Final_New_Object_String_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            IntPtr intPtr3 = intPtr;
             // A zero result maps to null. Otherwise the value comes back as a plain object wrapper
             // that still needs converting to the target type.
-            return (!(intPtr2 == IntPtr.Zero)) ? new Il2CppSystem.Object(intPtr3) : null;
+            return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Object(intPtr3) : null;
         }
         
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -110,9 +110,9 @@ namespace ObvaRio.Converters
         [CachedScanResults(RefRangeStart = 8738, RefRangeEnd = 9982, XrefRangeStart = 8738, XrefRangeEnd = 9982, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe EnumConverter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EnumConverter>.NativeClassPtr))
         {
-            IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(EnumConverter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(EnumConverter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 }

@@ -20,7 +20,7 @@ namespace ObvaRio.Json
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 533999, XrefRangeEnd = 534001, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe string Serialize(StageElement element)
         {
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             // One slot per native parameter holding the object pointer; a null element becomes
             // zero.
             IntPtr* ptr = stackalloc IntPtr[1];
@@ -28,33 +28,33 @@ namespace ObvaRio.Json
             // Native instance methods of a value type expect a pointer to its fields, so the boxed
             // object is unboxed first; passing the box would point the method at the object
             // header.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Internal_String_StageElement_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Internal_String_StageElement_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
             // Must run before the result is used, since after a native exception the return value
             // means nothing.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return IL2CPP.Il2CppStringToManaged(intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return IL2CPP.Il2CppStringToManaged(intPtr);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 534001, XrefRangeEnd = 534002, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void WriteElement(StageElement element)
         {
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(element);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteElement_Private_Void_StageElement_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteElement_Private_Void_StageElement_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 534002, XrefRangeEnd = 534003, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void WriteList(StageList list)
         {
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(list);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteList_Private_Void_StageList_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteList_Private_Void_StageList_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static StagedToJson()
@@ -80,13 +80,13 @@ namespace ObvaRio.Json
         public unsafe StagedToJson(bool indented)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StagedToJson>.NativeClassPtr))
         {
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             // A value-type argument is passed as a pointer to the value.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = (IntPtr)(&indented);
             // The new object is a box; the native constructor gets the unboxed value as this.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public unsafe IJsonWriter _json

@@ -16,15 +16,15 @@ namespace ObvaRio.Json
         [CachedScanResults(RefRangeStart = 534030, RefRangeEnd = 534036, XrefRangeStart = 534003, XrefRangeEnd = 534030, MetadataInitTokenRva = 31410760L, MetadataInitFlagRva = 40585195L)]
         public unsafe static void EscapeString(string s, Il2CppSystem.Text.StringBuilder b)
         {
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(s);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(b);
             // The method is static, so the instance argument is zero; s and b fill the two slots
             // in native parameter order.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EscapeString_Internal_Static_Void_String_StringBuilder_0, (IntPtr)0, (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EscapeString_Internal_Static_Void_String_StringBuilder_0, (IntPtr)0, (void**)ptr, ref exc);
             // Turns any native exception into a managed throw before returning.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static StringHandler()

@@ -21,10 +21,10 @@ public sealed class AnimationCurveSerializer : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The native call writes any thrown exception here; it stays zero on success and is
 			// checked right after the call.
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_handledTypes_Public_Virtual_Final_New_Il2CppReferenceArray_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_handledTypes_Public_Virtual_Final_New_Il2CppReferenceArray_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr ptr = intPtr2;
 			// A zero native result comes back as null rather than as a wrapper around a zero
 			// pointer.
@@ -39,15 +39,15 @@ public sealed class AnimationCurveSerializer : Il2CppSystem.Object
 	public unsafe StageItem StageValue(string name, Il2CppSystem.Object value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exc = IntPtr.Zero;
 		// The argument slots must follow the native parameter order (name, then value). They live
 		// on this stack frame, so they are only valid during this call.
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(name);
 		// Unlike `this`, a null value is not rejected here; it is passed as a zero pointer.
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StageValue_Public_Virtual_Final_New_StageItem_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StageValue_Public_Virtual_Final_New_StageItem_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr ptr = intPtr2;
 		return (intPtr2 == IntPtr.Zero) ? null : new StageItem(ptr);
 	}
@@ -59,14 +59,14 @@ public sealed class AnimationCurveSerializer : Il2CppSystem.Object
 	public unsafe Il2CppSystem.Object UnstageValue(StageItem item, Il2CppSystem.Type targetType)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exc = IntPtr.Zero;
 		// The argument order is item, then target type. Either one may be null, which is passed as
 		// a zero pointer.
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(item);
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(targetType);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnstageValue_Public_Virtual_Final_New_Object_StageItem_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnstageValue_Public_Virtual_Final_New_Object_StageItem_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr ptr = intPtr2;
 		return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(ptr);
 	}
@@ -78,10 +78,10 @@ public sealed class AnimationCurveSerializer : Il2CppSystem.Object
 	public unsafe AnimationCurveSerializer()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationCurveSerializer>.NativeClassPtr))
 	{
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exc = IntPtr.Zero;
 		void* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -148,10 +148,10 @@ public sealed class AnimationCurveSerializer : Il2CppSystem.Object
 		public unsafe __c()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr__UnstageValue_b__3_0_Internal_Keyframe_StageElement_0;
@@ -161,11 +161,11 @@ public sealed class AnimationCurveSerializer : Il2CppSystem.Object
 		public unsafe Keyframe _UnstageValue_b__3_0(StageElement key)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(key);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UnstageValue_b__3_0_Internal_Keyframe_StageElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UnstageValue_b__3_0_Internal_Keyframe_StageElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result comes back boxed. It is unboxed and copied out as a Keyframe, which
 			// relies on the managed struct layout matching the native one.
 			return *(Keyframe*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
