@@ -29,8 +29,7 @@ namespace ObvaRio
 		public unsafe ApexSerializedTypeAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ApexSerializedTypeAttribute>.NativeClassPtr))
 		{
 			IntPtr exc = default;
-			IntPtr* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(ApexSerializedTypeAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(ApexSerializedTypeAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -25,7 +25,7 @@ namespace ObvaRio
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(rootObject);
 			// The method is looked up on the native object's own class, so the concrete type's
 			// override runs. A native exception resurfaces after the call returns.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInitializeAfterDeserialization.NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInitializeAfterDeserialization.NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

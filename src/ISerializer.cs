@@ -24,7 +24,6 @@ namespace ObvaRio
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(data);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISerializer.NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_StageItem_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			StageItem result;
 			// A zero result means the native side returned null. Any other result gets a new
 			// StageItem wrapper on every call.
@@ -34,7 +33,7 @@ namespace ObvaRio
 			}
 			else
 			{
-				result = new StageItem(intPtr2);
+				result = new StageItem(intPtr);
 			}
 			return result;
 		}

@@ -28,10 +28,8 @@ namespace ObvaRio
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default;
-				IntPtr* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IValueConverter.NativeMethodInfoPtr_get_handledTypes_Public_Abstract_Virtual_New_Il2CppReferenceArray_1_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IValueConverter.NativeMethodInfoPtr_get_handledTypes_Public_Abstract_Virtual_New_Il2CppReferenceArray_1_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Il2CppReferenceArray<Type> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -39,7 +37,7 @@ namespace ObvaRio
 				}
 				else
 				{
-					result = new Il2CppReferenceArray<Type>(intPtr2);
+					result = new Il2CppReferenceArray<Type>(intPtr);
 				}
 				return result;
 			}
@@ -74,7 +72,6 @@ namespace ObvaRio
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(targetType);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IValueConverter.NativeMethodInfoPtr_FromString_Public_Abstract_Virtual_New_Object_String_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			Object result;
 			// A zero result from native code becomes null. Otherwise the result is wrapped as a
 			// plain object, and the caller must cast it to the target type.
@@ -84,7 +81,7 @@ namespace ObvaRio
 			}
 			else
 			{
-				result = new Object(intPtr2);
+				result = new Object(intPtr);
 			}
 			return result;
 		}

@@ -24,8 +24,7 @@ namespace ObvaRio
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default;
-				IntPtr* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ObvaRioAttribute.NativeMethodInfoPtr_get_hideInEditor_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ObvaRioAttribute.NativeMethodInfoPtr_get_hideInEditor_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native getter returns a boxed boolean. It is unboxed and read as one byte,
 				// and any non-zero value counts as true.
@@ -62,8 +61,7 @@ namespace ObvaRio
 		public unsafe ObvaRioAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObvaRioAttribute>.NativeClassPtr))
 		{
 			IntPtr exc = default;
-			IntPtr* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(ObvaRioAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(ObvaRioAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -134,10 +132,8 @@ namespace ObvaRio
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default;
-				IntPtr* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ObvaRioAttribute.NativeMethodInfoPtr_get_defaultValue_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ObvaRioAttribute.NativeMethodInfoPtr_get_defaultValue_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Object result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -145,7 +141,7 @@ namespace ObvaRio
 				}
 				else
 				{
-					result = new Object(intPtr2);
+					result = new Object(intPtr);
 				}
 				return result;
 			}
@@ -158,7 +154,7 @@ namespace ObvaRio
 				// The single argument goes to native code as a one-slot array of pointers.
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ObvaRioAttribute.NativeMethodInfoPtr_set_defaultValue_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(ObvaRioAttribute.NativeMethodInfoPtr_set_defaultValue_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}

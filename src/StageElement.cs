@@ -116,15 +116,12 @@ public sealed partial class StageElement : StageContainer
 		// no native object, before any native call is made.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint* parms = null;
 		// Passes no argument array because the native method takes no parameters.
-		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Attributes_Public_IEnumerable_1_StageAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Attributes_Public_IEnumerable_1_StageAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint num2 = num;
 		// The native method may return zero, which becomes null. Callers must check for null
 		// before enumerating.
-		Il2CppSystem.Collections.Generic.IEnumerable<StageAttribute> result = (num == 0) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<StageAttribute>(num2);
-		return result;
+		return (num == 0) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<StageAttribute>(num);
 	}
 
 	[CallerCount(0)]
@@ -137,9 +134,7 @@ public sealed partial class StageElement : StageContainer
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Items_Public_IEnumerable_1_StageItem_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint num2 = num;
-		Il2CppSystem.Collections.Generic.IEnumerable<StageItem> result = (num == 0) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<StageItem>(num2);
-		return result;
+		return (num == 0) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<StageItem>(num);
 	}
 
 	[CallerCount(0)]
@@ -152,9 +147,7 @@ public sealed partial class StageElement : StageContainer
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Elements_Public_IEnumerable_1_StageElement_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint num2 = num;
-		Il2CppSystem.Collections.Generic.IEnumerable<StageElement> result = (num == 0) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<StageElement>(num2);
-		return result;
+		return (num == 0) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<StageElement>(num);
 	}
 
 	[CallerCount(0)]
@@ -167,9 +160,7 @@ public sealed partial class StageElement : StageContainer
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Descendants_Public_IEnumerable_1_StageItem_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint num2 = num;
-		Il2CppSystem.Collections.Generic.IEnumerable<StageItem> result = (num == 0) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<StageItem>(num2);
-		return result;
+		return (num == 0) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<StageItem>(num);
 	}
 
 	[CallerCount(3)]
@@ -182,9 +173,7 @@ public sealed partial class StageElement : StageContainer
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Item_Public_StageItem_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint num2 = num;
-		StageItem result = ((num == 0) ? null : new StageItem(num2));
-		return result;
+		return (num == 0) ? null : new StageItem(num);
 	}
 
 	[CallerCount(0)]
@@ -197,9 +186,7 @@ public sealed partial class StageElement : StageContainer
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Element_Public_StageElement_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint num2 = num;
-		StageElement result = ((num == 0) ? null : new StageElement(num2));
-		return result;
+		return (num == 0) ? null : new StageElement(num);
 	}
 
 	[CallerCount(0)]
@@ -212,9 +199,7 @@ public sealed partial class StageElement : StageContainer
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_List_Public_StageList_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint num2 = num;
-		StageList result = ((num == 0) ? null : new StageList(num2));
-		return result;
+		return (num == 0) ? null : new StageList(num);
 	}
 
 	[CallerCount(12)]
@@ -227,9 +212,7 @@ public sealed partial class StageElement : StageContainer
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 		nint num = IL2CPP.il2cpp_runtime_invoke(StageElement.NativeMethodInfoPtr_Attribute_Public_StageAttribute_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint num2 = num;
-		StageAttribute result = ((num == 0) ? null : new StageAttribute(num2));
-		return result;
+		return (num == 0) ? null : new StageAttribute(num);
 	}
 
 	[CallerCount(0)]
@@ -415,13 +398,11 @@ public sealed partial class StageElement : StageContainer
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint* parms = null;
 			// Returns a boxed native bool, which is unboxed below. The pointer is read without a
 			// zero check, so a failed invoke must already have thrown on the previous line.
-			nint num = IL2CPP.il2cpp_runtime_invoke(StageElement._Attributes_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(StageElement._Attributes_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			bool result = *(bool*)((nint)IL2CPP.il2cpp_object_unbox(num));
-			return result;
+			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
 
 		public _Attributes_d__3(nint pointer)
@@ -582,11 +563,9 @@ public sealed partial class StageElement : StageContainer
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint* parms = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(StageElement._Items_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(StageElement._Items_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			bool result = *(bool*)((nint)IL2CPP.il2cpp_object_unbox(num));
-			return result;
+			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
 
 		public _Items_d__4(nint pointer)
@@ -742,11 +721,9 @@ public sealed partial class StageElement : StageContainer
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint* parms = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(StageElement._Elements_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(StageElement._Elements_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			bool result = *(bool*)((nint)IL2CPP.il2cpp_object_unbox(num));
-			return result;
+			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
 
 		public _Elements_d__5(nint pointer)
@@ -900,13 +877,11 @@ public sealed partial class StageElement : StageContainer
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint* parms = null;
 			// As in the other MoveNext wrappers, the boxed result is unboxed only after any native
 			// exception has been raised.
-			nint num = IL2CPP.il2cpp_runtime_invoke(StageElement._Descendants_d__6.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(StageElement._Descendants_d__6.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			bool result = *(bool*)((nint)IL2CPP.il2cpp_object_unbox(num));
-			return result;
+			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
 
 		public _Descendants_d__6(nint pointer)

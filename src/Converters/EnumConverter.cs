@@ -40,14 +40,12 @@ namespace ObvaRio.Converters
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                void* ptr = null;
                 // The getter takes no arguments, so a null argument array is passed. A native
                 // exception is written to exc instead of being thrown, and the next line
                 // rethrows it as a managed exception.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EnumConverter.NativeMethodInfoPtr_get_handledTypes_Public_Virtual_Final_New_Il2CppReferenceArray_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EnumConverter.NativeMethodInfoPtr_get_handledTypes_Public_Virtual_Final_New_Il2CppReferenceArray_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr3 = intPtr;
-                return (!(intPtr == IntPtr.Zero)) ? new Il2CppReferenceArray<Il2CppSystem.Type>(intPtr3) : null;
+                return (!(intPtr == IntPtr.Zero)) ? new Il2CppReferenceArray<Il2CppSystem.Type>(intPtr) : null;
             }
         }
         
@@ -81,10 +79,9 @@ namespace ObvaRio.Converters
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(targetType);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EnumConverter.NativeMethodInfoPtr_FromString_Public_Virtual_Final_New_Object_String_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr3 = intPtr;
             // A zero result maps to null. Otherwise the value comes back as a plain object wrapper
             // that still needs converting to the target type.
-            return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Object(intPtr3) : null;
+            return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Object(intPtr) : null;
         }
         
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

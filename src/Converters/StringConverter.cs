@@ -34,17 +34,14 @@ public sealed class StringConverter : Il2CppSystem.Object
 			// Fails on a missing native object before the native call is made.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_handledTypes_Public_Virtual_Final_New_Il2CppReferenceArray_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_handledTypes_Public_Virtual_Final_New_Il2CppReferenceArray_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			// Turns a native exception into a managed throw before the returned pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			Il2CppReferenceArray<Il2CppSystem.Type> result;
 			// A zero pointer becomes null rather than a wrapper around no object.
 			if (intPtr != IntPtr.Zero)
 			{
-				IntPtr ptr = intPtr2;
-				result = new Il2CppReferenceArray<Il2CppSystem.Type>(ptr);
+				result = new Il2CppReferenceArray<Il2CppSystem.Type>(intPtr);
 			}
 			else
 			{
@@ -78,12 +75,10 @@ public sealed class StringConverter : Il2CppSystem.Object
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(targetType);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromString_Public_Virtual_Final_New_Object_String_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Object result;
 		if (intPtr != IntPtr.Zero)
 		{
-			IntPtr pointer = intPtr2;
-			result = new Il2CppSystem.Object(pointer);
+			result = new Il2CppSystem.Object(intPtr);
 		}
 		else
 		{
@@ -98,8 +93,7 @@ public sealed class StringConverter : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StringConverter>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		void** param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -22,13 +22,11 @@ public sealed class AnimationCurveSerializer : Il2CppSystem.Object
 			// The native call writes any thrown exception here; it stays zero on success and is
 			// checked right after the call.
 			IntPtr exc = IntPtr.Zero;
-			void* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_handledTypes_Public_Virtual_Final_New_Il2CppReferenceArray_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_handledTypes_Public_Virtual_Final_New_Il2CppReferenceArray_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr ptr = intPtr2;
 			// A zero native result comes back as null rather than as a wrapper around a zero
 			// pointer.
-			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Il2CppSystem.Type>(ptr);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<Il2CppSystem.Type>(intPtr);
 		}
 	}
 
@@ -48,8 +46,7 @@ public sealed class AnimationCurveSerializer : Il2CppSystem.Object
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StageValue_Public_Virtual_Final_New_StageItem_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr ptr = intPtr2;
-		return (intPtr2 == IntPtr.Zero) ? null : new StageItem(ptr);
+		return (intPtr2 == IntPtr.Zero) ? null : new StageItem(intPtr2);
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_UnstageValue_Public_Virtual_Final_New_Object_StageItem_Type_0;
@@ -67,8 +64,7 @@ public sealed class AnimationCurveSerializer : Il2CppSystem.Object
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(targetType);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnstageValue_Public_Virtual_Final_New_Object_StageItem_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr ptr = intPtr2;
-		return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(ptr);
+		return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -79,8 +75,7 @@ public sealed class AnimationCurveSerializer : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationCurveSerializer>.NativeClassPtr))
 	{
 		IntPtr exc = IntPtr.Zero;
-		void* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -111,8 +106,7 @@ public sealed class AnimationCurveSerializer : Il2CppSystem.Object
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
-				IntPtr intPtr = value;
-				return (value == IntPtr.Zero) ? null : new __c(intPtr);
+				return (value == IntPtr.Zero) ? null : new __c(value);
 			}
 			set
 			{
@@ -132,8 +126,7 @@ public sealed class AnimationCurveSerializer : Il2CppSystem.Object
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__3_0, &value);
-				IntPtr intPtr = value;
-				return (value == IntPtr.Zero) ? null : new Il2CppSystem.Func<StageElement, Keyframe>(intPtr);
+				return (value == IntPtr.Zero) ? null : new Il2CppSystem.Func<StageElement, Keyframe>(value);
 			}
 			set
 			{
@@ -149,8 +142,7 @@ public sealed class AnimationCurveSerializer : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			IntPtr exc = IntPtr.Zero;
-			void* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
