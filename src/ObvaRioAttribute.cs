@@ -81,12 +81,12 @@ namespace ObvaRio
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObvaRioAttribute.NativeFieldInfoPtr__hideInEditor_k__BackingField));
-				return *(sbyte*)((void*)ptr) != 0;
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObvaRioAttribute.NativeFieldInfoPtr__hideInEditor_k__BackingField));
+				return *(sbyte*)ptr != 0;
 			}
 			set
 			{
-				*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObvaRioAttribute.NativeFieldInfoPtr__hideInEditor_k__BackingField)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObvaRioAttribute.NativeFieldInfoPtr__hideInEditor_k__BackingField)) = value;
 			}
 		}
 
@@ -98,8 +98,8 @@ namespace ObvaRio
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObvaRioAttribute.NativeFieldInfoPtr__defaultValue_k__BackingField));
-				IntPtr intPtr = *(IntPtr*)((void*)ptr);
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObvaRioAttribute.NativeFieldInfoPtr__defaultValue_k__BackingField));
+				IntPtr intPtr = *(IntPtr*)ptr;
 				Object result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -116,7 +116,7 @@ namespace ObvaRio
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are stored through the collector's write barrier so the garbage
 				// collector sees the new reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ObvaRioAttribute.NativeFieldInfoPtr__defaultValue_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ObvaRioAttribute.NativeFieldInfoPtr__defaultValue_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

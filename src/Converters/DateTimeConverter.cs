@@ -22,7 +22,7 @@ namespace ObvaRio.Converters
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DateTimeConverter.NativeMethodInfoPtr_get_handledTypes_Public_Virtual_Final_New_Il2CppReferenceArray_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero array pointer maps to null, not to an empty array.
-				return (!(intPtr == IntPtr.Zero)) ? new Il2CppReferenceArray<Il2CppSystem.Type>(intPtr) : null;
+				return (intPtr != IntPtr.Zero) ? new Il2CppReferenceArray<Il2CppSystem.Type>(intPtr) : null;
 			}
 		}
 
@@ -51,7 +51,7 @@ namespace ObvaRio.Converters
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(targetType);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DateTimeConverter.NativeMethodInfoPtr_FromString_Public_Virtual_Final_New_Object_String_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Object(intPtr) : null;
+			return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr) : null;
 		}
 
 		[CachedScanResults(RefRangeStart = 8738, RefRangeEnd = 9982, XrefRangeStart = 8738, XrefRangeEnd = 9982, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

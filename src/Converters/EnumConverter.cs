@@ -18,11 +18,11 @@ namespace ObvaRio.Converters
             get
             {
                 IntPtr value;
-                IL2CPP.il2cpp_field_static_get_value(EnumConverter.NativeFieldInfoPtr_instance, (void*)&value);
+                IL2CPP.il2cpp_field_static_get_value(EnumConverter.NativeFieldInfoPtr_instance, &value);
                 // Zero means the native field is unset and maps to null. Otherwise each read
                 // builds a new wrapper, so two reads are not reference-equal even when both point
                 // at the same native object.
-                return (!(value == IntPtr.Zero)) ? new EnumConverter(value) : null;
+                return (value != IntPtr.Zero) ? new EnumConverter(value) : null;
             }
             set
             {
@@ -45,7 +45,7 @@ namespace ObvaRio.Converters
                 // rethrows it as a managed exception.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EnumConverter.NativeMethodInfoPtr_get_handledTypes_Public_Virtual_Final_New_Il2CppReferenceArray_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return (!(intPtr == IntPtr.Zero)) ? new Il2CppReferenceArray<Il2CppSystem.Type>(intPtr) : null;
+                return (intPtr != IntPtr.Zero) ? new Il2CppReferenceArray<Il2CppSystem.Type>(intPtr) : null;
             }
         }
         
@@ -81,7 +81,7 @@ namespace ObvaRio.Converters
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero result maps to null. Otherwise the value comes back as a plain object wrapper
             // that still needs converting to the target type.
-            return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Object(intPtr) : null;
+            return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr) : null;
         }
         
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

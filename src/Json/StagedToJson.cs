@@ -95,8 +95,8 @@ namespace ObvaRio.Json
             {
                 // The field offset is added to the boxed object pointer, not the unboxed one that
                 // method calls receive.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__json));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__json));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 // A zero field reads as null, not as a wrapper around a null pointer.
                 return (intPtr2 != IntPtr.Zero) ? new IJsonWriter(intPtr2) : null;
             }
@@ -105,7 +105,7 @@ namespace ObvaRio.Json
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores go through the GC write barrier so the collector sees the new reference;
                 // a null value stores zero.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__json)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__json)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

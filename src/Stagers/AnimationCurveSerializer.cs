@@ -160,7 +160,7 @@ public sealed class AnimationCurveSerializer : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result comes back boxed. It is unboxed and copied out as a Keyframe, which
 			// relies on the managed struct layout matching the native one.
-			return *(Keyframe*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(Keyframe*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		static __c()
