@@ -1,6 +1,6 @@
 // Stand-in for the game's own native code in ObvaRio.dll, as the in-process runtime holds it: the
 // classes that src/ binds, under the names, fields and metadata tokens the wrappers use, with the
-// behaviour derived from the wrappers' names, fields and comments (see DESIGN.md).
+// behaviour derived from the wrappers' names, fields and comments.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -568,7 +568,7 @@ namespace GameHost
             IntPtr keys = Native.NewArray(Corlib.Keyframe, keyElements.Count);
             for (int k = 0; k < keyElements.Count; k++)
                 Buffer.MemoryCopy((void*)(Native.Call(toKey, Corlib.Func2.MethodNamed("Invoke"), keyElements[k]) + Native.HeaderSize),
-                    (void*)Native.Element(keys, k), 16, 16);
+                    (void*)Native.Element(keys, k), Corlib.Keyframe.ValueSize, Corlib.Keyframe.ValueSize);
             IntPtr curve = Native.New(Corlib.AnimationCurve);
             Native.Call(curve, Corlib.AnimationCurve.MethodNamed(".ctor"), keys);
             return curve;
