@@ -22,7 +22,7 @@ namespace ObvaRio.Json
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(b);
             // The method is static, so the instance argument is zero; s and b fill the two slots
             // in native parameter order.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EscapeString_Internal_Static_Void_String_StringBuilder_0, (IntPtr)0, (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EscapeString_Internal_Static_Void_String_StringBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
             // Turns any native exception into a managed throw before returning.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
